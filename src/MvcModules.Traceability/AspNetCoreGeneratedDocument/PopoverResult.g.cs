@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_PortalModules_TraceabilitySearch_PopoverResult), @"mvc.1.0.view", @"/Views/PortalModules/TraceabilitySearch/PopoverResult.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
@@ -39,7 +40,7 @@ WriteLiteral("<ul class=\"nav nav-tabs justify-content-between\" id=\"traceTab\"
                 }
                 else
                 {
-                    imageUrlDisplay = "~/images/home-page-hardcode/prd2.jpg";
+                    imageUrlDisplay = Url.Content("~/images/home-page-hardcode/prd2.jpg");
                 }
         WriteLiteral("                <img");
         BeginWriteAttribute("src", " src=\"", 2692, "\"", 2705, 1);
