@@ -1,4 +1,5 @@
 using GALREVAN.MvcModules.Traceability;
+using Microsoft.Extensions.FileProviders;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddControllersWithViews(options => options.EnableEndpointRouting = false);
@@ -7,5 +8,10 @@ builder.Services.AddHttpClient<TraceabilityApiClient>(client =>
 
 var app = builder.Build();
 app.UseStaticFiles();
+app.UseStaticFiles(new StaticFileOptions
+{
+    FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),
+    RequestPath = "/lib"
+});
 app.UseMvcWithDefaultRoute();
 app.Run();

@@ -22,6 +22,10 @@ public class TraceabilityApiClient(HttpClient httpClient)
         return await response.Content.ReadFromJsonAsync<TraceabilityResultModel>(JsonOptions);
     }
 
+    /// <summary>The packing-lot diary entries of a lot; empty where the API knows no such lot.</summary>
+    public async Task<List<PackingLotDiaries>> GetPackingLotDiariesAsync(string? traceCode, string? lotNumber) =>
+        await httpClient.GetFromJsonAsync<List<PackingLotDiaries>>(LotQuery("api/traceability/diary", traceCode, lotNumber), JsonOptions) ?? [];
+
     private static string LotQuery(string path, string? traceCode, string? lotNumber) =>
         $"{path}?traceCode={Uri.EscapeDataString(traceCode ?? "")}&lotNumber={Uri.EscapeDataString(lotNumber ?? "")}";
 }
