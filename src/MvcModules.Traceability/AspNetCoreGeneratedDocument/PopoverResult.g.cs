@@ -29,9 +29,9 @@ WriteLiteral("<div>null</div>\r\n");
     {
 WriteLiteral("<ul class=\"nav nav-tabs justify-content-between\" id=\"traceTab\" role=\"tablist\">\r\n            <li class=\"nav-item trace-tab  nav-item-traceability  p-0 col-6\">\r\n                <a class=\"nav-link trace-tab-link nav-link-traceability tab-bar tab-bar-link text-center active font-weight-bold w-100 dairy-content-font py-1\"\r\n                        data-bs-toggle=\"tab\" href=\"#trace-product\" type=\"button\" role=\"tab\" aria-selected=\"true\">Sản phẩm</a>\r\n            </li>\r\n            <li class=\"nav-item trace-tab nav-item-traceability p-0 col-6 \">\r\n                <a class=\"nav-link trace-tab-link nav-link-traceability tab-bar tab-bar-link font-weight-bold text-center w-100 dairy-content-font py-1\"\r\n                        data-bs-toggle=\"tab\" href=\"#trace-coop\" type=\"button\" role=\"tab\" aria-selected=\"false\">Cơ sở sản xuất</a>\r\n            </li>\r\n        </ul>\r\n<div class=\"border-bottom border-primary p-0\"></div>\r\n");
         WriteLiteral("<!-- Tab Content -->\r\n<div class=\"tab-content dairy-tab-content-min-height\">\r\n    <!-- Product Tab Content -->\r\n    <div class=\"tab-pane active mx-3 my-4\" id=\"trace-product\">\r\n        <h4 class=\"modal-popup-title\">\r\n");
-             string iErpFirstRowText = !string.IsNullOrEmpty(Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductEntityName) ? Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductEntityName : "Đang cập nhật";
+             string productEntityName = !string.IsNullOrEmpty(Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductEntityName) ? Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductEntityName : "Đang cập nhật";
         WriteLiteral("            ");
-       Write(iErpFirstRowText);
+       Write(productEntityName);
         WriteLiteral("\r\n        </h4>\r\n        <div class=\"row mx-0\">\r\n            <div class=\"col-6 my-auto\">\r\n\r\n");
                  string imageUrlDisplay = "";
                 if (!string.IsNullOrEmpty(Model.TraceabilityResponseModel.ProductEntityTraceInfo.ImageUrl))
@@ -71,11 +71,11 @@ WriteAttributeValue("", 2698, imageUrlDisplay, 2698, 7, false);
         WriteLiteral("                            <span class=\"trace-detail-details text-muted fs-6 fst-italic pr-0 pr-md-3\">Đang cập nhật ...</span>\r\n");
                             }
         WriteLiteral("                        </div>\r\n                    </div>\r\n                    <div class=\"col-2 pl-3 d-flex justify-content-center my-auto\">\r\n                        <i class=\"fa fa-cubes fs-6 text-primary\" aria-hidden=\"true\"></i>\r\n                    </div>\r\n                    <div class=\"my-auto col-md-10 col-9  p-0 pb-1\">\r\n                        <div class=\"row\"><span class=\"trace-detail-title \">Nhóm sản phẩm </span></div>\r\n                        <div class=\"row\">\r\n");
-                             var name = !string.IsNullOrEmpty(Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductGroupName) ? Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductGroupName : "Đang cập nhật";
-                            if (name != "Đang cập nhật")
+                             var productGroupName = !string.IsNullOrEmpty(Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductGroupName) ? Model.TraceabilityResponseModel.ProductEntityTraceInfo.ProductGroupName : "Đang cập nhật";
+                            if (productGroupName != "Đang cập nhật")
                             {
         WriteLiteral("                            <span class=\"trace-detail-details font-weight-bold pr-0 pr-md-3\">");
-                                                                                      Write(name);
+                                                                                      Write(productGroupName);
         WriteLiteral("</span>\r\n");
                             }
                             else
